@@ -14,15 +14,14 @@ namespace ProgressBarDemo
 		private void SetupBar()
 		{
 			// Both layers run from 0 to 600 in steps of 20, so each layer fills in 30 steps.
-			var bar = ProgBar1;
-			bar.SyncTopAndBottom = false;
-			bar.GradientBars = true;
-			bar.BarTop.BarMax = 600;
-			bar.BarTop.BarStep = 20;
-			bar.BarTop.BarValue = 0;
-			bar.BarBottom.BarMax = 600;
-			bar.BarBottom.BarStep = 20;
-			bar.BarBottom.BarValue = 0;
+			ProgBar1.SyncTopAndBottom = false;
+			ProgBar1.GradientBars = true;
+			ProgBar1.BarTop.BarMax = 600;
+			ProgBar1.BarTop.BarStep = 20;
+			ProgBar1.BarTop.BarValue = 0;
+			ProgBar1.BarBottom.BarMax = 600;
+			ProgBar1.BarBottom.BarStep = 20;
+			ProgBar1.BarBottom.BarValue = 0;
 			ProgBar2.BarBottom = ProgBar1.BarBottom;
 			ProgBar2.BarTop = ProgBar1.BarTop;
 		}
